@@ -140,6 +140,7 @@ namespace RomTool
             RomToolForm form = (RomToolForm)this.ParentForm;
             UploadOperation op = new UploadOperation();
             op.RomZipSource = this._source.Source;
+            op.Phone = this._pi;
             form.RunOperation(op);
             MessageBox.Show(this, "ROM upload completed successfully.  You may now close the application and reboot the phone.", "ROM upload completed",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
