@@ -34,8 +34,9 @@ namespace RomTool
         }
 
         /// <summary>
-        /// Upload is enabled only if every check passes: valid source, size within the limit, and
-        /// phone ready. Each failure shows its message, disables Upload and returns early.
+        /// Upload is enabled only if every check passes: phone information, a valid source, size
+        /// within the limit, and phone ready. A missing source or phone information leaves Upload
+        /// disabled; each other failure shows its message, disables Upload and returns early.
         /// </summary>
         private void RefreshMessage()
         {
@@ -92,7 +93,8 @@ namespace RomTool
                 }
 
                 this._lblMessage.Text = "";
-                this._btnUpload.Enabled = true;
+                // Without phone information or a source there is nothing to check or upload.
+                this._btnUpload.Enabled = phoneInfo != null && this._source.Source != null;
             }
             finally
             {

@@ -33,13 +33,13 @@ namespace RomTool.Tests
         }
 
         [Fact]
-        public void PageShowsLargestSizeOfThePhone()
+        public void PageShowsLargestSizeOfThePhoneAndNeedsASource()
         {
             using (RomFiles files = new RomFiles())
             {
                 UploadROMControl page = Page(Image(files, 4096, 0));
                 Assert.Equal("2,097,152", Text(page, "_lblLargestROMSize"));
-                Assert.True(page.Controls.Find("_btnUpload", true)[0].Enabled);
+                Assert.False(page.Controls.Find("_btnUpload", true)[0].Enabled);
             }
         }
 
