@@ -41,64 +41,58 @@ namespace RomTool
         private void RefreshMessage()
         {
             // compute current ROM size
-            try
+            // _pi must be set through Phone before this runs.
+            PhoneInfo phoneInfo = _pi.GetPhoneInformationIfExists;
+
+            if (phoneInfo == null)
             {
-                // _pi must be set through Phone before this runs.
-                PhoneInfo phoneInfo = _pi.GetPhoneInformationIfExists;
+                ClearSizes();
+                this._lblLargestROMSize.Text = "n/a";
+                
+            }
+            else
+            {
+                // The limit is given in 512-byte sectors, for example 4096 sectors gives
+                // 2,097,152 bytes.
+                long max = phoneInfo.MaxRomSizeInSectors * 512L;
+                this._lblLargestROMSize.Text = max.ToString("0,000");
 
-                if (phoneInfo == null)
+                // Clears stale figures when the limit changes or there is no source.
+                if (this._progressSize.Maximum != max || this._source.Source == null) this.ClearSizes();
+                if (this._source.Source != null)
                 {
-                    ClearSizes();
-                    this._lblLargestROMSize.Text = "n/a";
-                    
-                }
-                else
-                {
-                    // The limit is given in 512-byte sectors, for example 4096 sectors gives
-                    // 2,097,152 bytes.
-                    long max = phoneInfo.MaxRomSizeInSectors * 512L;
-                    this._lblLargestROMSize.Text = max.ToString("0,000");
-
-                    // Clears stale figures when the limit changes or there is no source.
-                    if (this._progressSize.Maximum != max || this._source.Source == null) this.ClearSizes();
-                    if (this._source.Source != null)
+                    string msg = this._source.Source.InvalidMessage;
+                    if (msg != null)
                     {
-                        string msg = this._source.Source.InvalidMessage;
-                        if (msg != null)
-                        {
-                            ShowError(msg);
-                            return;
-                        }
-                        long current = this._source.Source.GetZipFile(null, false).Length;
-                        this._lblCurrentROMSize.Text = current.ToString("0,000");
-
-                        if (current > max)
-                        {
-                            ShowError("ROM is too big");
-                            return;
-                        }
-                        // Maximum is set before Value, because the ProgressBar Value setter throws
-                        // if the value lies outside Minimum..Maximum.
-                        this._progressSize.Maximum = (int)max;
-                        this._progressSize.Value = (int)current;
-                        this._lblWastedSpace.Text = (max - current).ToString("0,000");
+                        ShowError(msg);
+                        return;
                     }
-                }
+                    long current = this._source.Source.GetZipFile(null, false).Length;
+                    this._lblCurrentROMSize.Text = current.ToString("0,000");
 
-                // Readiness is checked even without phone information or a source.
-                if (!this._pi.Ready)
-                {
-                    ShowError("Phone not ready");
-                    return;
+                    if (current > max)
+                    {
+                        ShowError("ROM is too big");
+                        return;
+                    }
+                    // Maximum is set before Value, because the ProgressBar Value setter throws
+                    // if the value lies outside Minimum..Maximum.
+                    this._progressSize.Maximum = (int)max;
+                    this._progressSize.Value = (int)current;
+                    this._lblWastedSpace.Text = (max - current).ToString("0,000");
                 }
-
-                this._lblMessage.Text = "";
-                // Without phone information or a source there is nothing to check or upload.
-                this._btnUpload.Enabled = phoneInfo != null && this._source.Source != null;
             }
-            finally
+
+            // Readiness is checked even without phone information or a source.
+            if (!this._pi.Ready)
             {
+                ShowError("Phone not ready");
+                return;
             }
+
+            this._lblMessage.Text = "";
+            // Without phone information or a source there is nothing to check or upload.
+            this._btnUpload.Enabled = phoneInfo != null && this._source.Source != null;
         }
 
         private void ClearSizes()
