@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using RomTool.Controls;
 using RomTool.Operations;
@@ -27,7 +26,7 @@ namespace RomTool
 		}
 
 
-		public void _btnConvert_Click(object o, System.EventArgs args)
+		public void _btnConvert_Click(object o, EventArgs args)
 		{
 			// Only the target is checked here. Source validity is enforced by SourceUpdated, which
 			// keeps the button disabled while the source has an InvalidMessage.
@@ -65,7 +64,7 @@ namespace RomTool
 			_source.SourceChanged += new EventHandler(SourceUpdated);
 		}
 
-		private void SourceUpdated(object sender, System.EventArgs e)
+		private void SourceUpdated(object sender, EventArgs e)
 		{
 			RefreshLocalRomInfoOperation op = new RefreshLocalRomInfoOperation();
 			op.RomZipSource = _source.Source;

@@ -1,6 +1,3 @@
-using System;
-using System.IO;
-
 namespace RomTool.Controls
 {
     partial class RomTarget
